@@ -52,7 +52,7 @@ namespace GalleVan
             if (this.WindowState == FormWindowState.Normal)
             {
                 // Fullscreen
-                btnShowMenu.Text = ">"; // Reset Text
+                btnShowMenu.Text = "<"; // Reset Text
                 this.WindowState = FormWindowState.Maximized;
                 btnResize.Text = "🗗";
                 // The panel is docked left, so only the width matters here: 180 when expanded, 35
@@ -73,7 +73,7 @@ namespace GalleVan
             else
             {
                 // Windowed
-                btnShowMenu.Text = "<"; // Reset Text
+                btnShowMenu.Text = ">"; // Reset Text
                 this.WindowState = FormWindowState.Normal;
                 btnResize.Text = "🗖";
                 pnlSideBar.Size = new Size(35, 570); // Collapse sidebar
