@@ -138,5 +138,15 @@ namespace GalleVan.Tests
                 }
             }
         }
+
+        [Fact]
+        public void PressingOnTheHeaderRunsTheDrag()
+        {
+            using (var form = Shown())
+            {
+                Raise(Find<Panel>(form, "pnlHeader"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, 10, 0));
+                Assert.True(form.Visible);
+            }
+        }
     }
 }
