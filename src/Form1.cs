@@ -158,6 +158,11 @@ namespace GalleVan
                 if (control.Name == labelName)
                 {
                     pnlSideBar.Controls.Remove(control);
+                    // The label and the font AddLabel gave it are released, so toggling leaks no
+                    // window handles or GDI fonts.
+                    Font font = control.Font;
+                    control.Dispose();
+                    font.Dispose();
                     // Leaving the loop right after Remove keeps the foreach from advancing over a
                     // collection that just changed, which would throw.
                     break;

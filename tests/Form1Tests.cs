@@ -65,9 +65,14 @@ namespace GalleVan.Tests
                     Assert.Equal(label, Find<Label>(form, "lbl" + label).Text);
                 }
 
+                var home = Find<Label>(form, "lblHome");
+                var font = home.Font;
                 menu.PerformClick();
                 Assert.Equal(35, sideBar.Width);
                 Assert.Equal(">", menu.Text);
+                // Closed labels give back their window handle and font.
+                Assert.True(home.IsDisposed);
+                Assert.Throws<ArgumentException>(() => font.GetHeight());
                 Assert.Equal(0, LabelCount(form, "lblHome") + LabelCount(form, "lblLibrary") + LabelCount(form, "lblDownloads"));
             }
         }
