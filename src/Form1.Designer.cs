@@ -76,8 +76,8 @@ namespace GalleVan
             btnMinimize.Text = "-";
             btnMinimize.UseVisualStyleBackColor = false;
             btnMinimize.Click += btnMinimize_Click;
-            btnMinimize.MouseEnter += btnMinimze_MouseEnter;
-            btnMinimize.MouseLeave += btnMinimze_MouseLeave;
+            btnMinimize.MouseEnter += btnMinimize_MouseEnter;
+            btnMinimize.MouseLeave += btnMinimize_MouseLeave;
             // 
             // btnResize
             // 

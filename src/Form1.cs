@@ -103,12 +103,12 @@ namespace GalleVan
         }
 
         // Minimize Button effect
-        private void btnMinimze_MouseEnter(object sender, EventArgs e)
+        private void btnMinimize_MouseEnter(object sender, EventArgs e)
         {
             btnMinimize.BackColor = Color.AliceBlue;
             btnMinimize.ForeColor = Color.White;
         }
-        private void btnMinimze_MouseLeave(object sender, EventArgs e)
+        private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
             btnMinimize.BackColor = Color.Transparent;
             btnMinimize.ForeColor = ColorTranslator.FromHtml("#ffd684");
